@@ -5,8 +5,8 @@ using System.Windows.Forms;
 namespace HL_FristAidPlatform_Public
 {
     /// <summary>
-    /// 日期(时间)输入框：TimeValue按FormatString_Date的格式读写，日期格式不含时间时再接FormatString_Time的时间，
-    /// 如yyyy_MM_dd与HH_mm_ss为"2020-01-31 08:00:00"，yyyyMM与None为"2020-01"；空串为未填
+    /// 日期(时间)输入框：TimeValue的日期部分按FormatString_Date(yyyyMM为"2020-01"，其他为"2020-01-31")，
+    /// defaultBoolean为True时再接FormatString_Time的时间(HHmm为" 08:00"，其他为" 08:00:00")；空串为未填
     /// </summary>
     public class TimeControl : UserControl
     {
@@ -31,21 +31,10 @@ namespace HL_FristAidPlatform_Public
         {
             get
             {
-                switch (FormatString_Date)
-                {
-                    case DateFormat.yyyyMMddHHmmss:
-                        return PublicClass.TimeToString;
-                    case DateFormat.yyyyMM:
-                        return "yyyy-MM" + TimePart;
-                    default:
-                        return PublicClass.DateToString + TimePart;
-                }
+                string date = FormatString_Date == DateFormat.yyyyMM ? "yyyy-MM" : PublicClass.DateToString;
+                if (defaultBoolean != DefaultBoolean.True || FormatString_Time == TimeFormat.None) return date;
+                return date + (FormatString_Time == TimeFormat.HHmm ? " HH:mm" : " HH:mm:ss");
             }
-        }
-
-        private string TimePart
-        {
-            get { return FormatString_Time == TimeFormat.None ? "" : FormatString_Time == TimeFormat.HHmm ? " HH:mm" : " HH:mm:ss"; }
         }
 
         public string TimeValue

@@ -67,12 +67,12 @@ namespace DevExpress.XtraGrid
 
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
         {
-            base.OnCellFormatting(e);
             if (e.RowIndex >= 0)
             {
                 Color color = MainView.RaiseRowCellStyle(e.RowIndex, Columns[e.ColumnIndex].Tag as GridColumn);
                 if (!color.IsEmpty) e.CellStyle.ForeColor = color;
             }
+            base.OnCellFormatting(e);
         }
     }
 }
