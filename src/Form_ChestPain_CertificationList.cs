@@ -87,7 +87,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                 // cp_First_Reperfusion. The list always starts with 0, then the first choice, then
                 // each checked second choice.
                 string parameter = "cp_First_Reperfusion=0&";
-                string versionGUID = PublicClassForDataBase.Config122;
+                string versionGUID = Information.Hospital.CP_CertificationVersion;
                 parameter += "cp_First_Reperfusion=" + PublicClass.ToString(radioGroup_CP_First_Reperfusion.EditValue, "") + "&";
 
                 string values = string.Empty;
