@@ -119,8 +119,8 @@ namespace HL_FristAidPlatform_Public
         /// </summary>
         public static DateTime LastDayOfMonth(DateTime date, int type)
         {
-            DateTime last = FirstDayOfMonth(date, type).AddMonths(1).AddDays(-1);
-            return type == 2 ? last.AddDays(1).AddSeconds(-1) : last;
+            DateTime nextMonth = FirstDayOfMonth(date, type).AddMonths(1);
+            return type == 2 ? nextMonth.AddSeconds(-1) : nextMonth.AddDays(-1);
         }
     }
 }
