@@ -37,11 +37,13 @@ namespace Tests
             Assert.Equal("1", grid.Rows[0].HeaderCell.Value);
 
             Color[] colours = new Color[grid.Rows.Count];
-            grid.CellFormatting += (sender, e) => colours[e.RowIndex] = e.CellStyle.ForeColor;
+            DataGridViewCellFormattingEventHandler keepColour = (sender, e) => colours[e.RowIndex] = e.CellStyle.ForeColor;
+            grid.CellFormatting += keepColour;
             foreach (DataGridViewRow row in grid.Rows)
             {
                 object shown = row.Cells[0].FormattedValue;
             }
+            grid.CellFormatting -= keepColour;
             Assert.All(Enumerable.Range(0, grid.Rows.Count), row => Assert.Equal(grid.MainView.GetRowCellValue(row, "IsKey").Equals("0"), colours[row] == Color.Red));
 
             Screens.Find<CheckedListBoxControl>(list, "checkedList_CP_Second_Reperfusion").SetItemChecked(1, true);

@@ -49,10 +49,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// A left click (or double click) in the middle of a cell.
+        /// A left click (or double click) in the middle of a cell, scrolled into view first.
         /// </summary>
         public static void Click(GridControl grid, int row, int column, bool twice = false)
         {
+            // Mono's FirstDisplayedScrolling*Index setters leave the layout as it is; moving to the cell scrolls it.
+            grid.CurrentCell = grid[column, row];
             Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
             MouseEventArgs e = new MouseEventArgs(MouseButtons.Left, twice ? 2 : 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
             Call(grid, "OnMouseDown", e);
