@@ -3,9 +3,10 @@
 # ./run.sh start [SCREEN]  install what is missing, build, start the API stand-in and the example host
 set -euo pipefail
 cd "$(dirname "$0")"
-for package in mono-complete xvfb xauth fonts-wqy-microhei; do
+packages="mono-complete xvfb xauth fonts-wqy-microhei"
+for package in $packages; do
     if ! dpkg -s "$package" >/dev/null 2>&1; then
-        apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq mono-complete xvfb xauth fonts-wqy-microhei >/dev/null
+        apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages >/dev/null
         break
     fi
 done
