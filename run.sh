@@ -5,7 +5,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 packages="mono-complete xvfb xauth fonts-wqy-microhei"
 for package in $packages; do
-    if ! dpkg -s "$package" >/dev/null 2>&1; then
+    # dpkg -s also succeeds for a removed package whose config files remain, so ask for "installed".
+    if ! dpkg-query -W -f='${Status}' "$package" 2>/dev/null | grep -q " installed$"; then
         apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq $packages >/dev/null
         break
     fi
