@@ -359,9 +359,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
 
             // One chart row is built per calendar month from the start month to the end month
             // inclusive. For example, 2023-01-15 to 2023-03-10 gives 2023-01, 2023-02 and 2023-03.
-            // Because AddMonths keeps the day, an end date earlier in the month than the start day
-            // drops that last month.
-            for (DateTime dt1 = startDate; dt1 <= endDate; dt1 = dt1.AddMonths(1))
+            for (DateTime dt1 = PublicClass.FirstDayOfMonth(startDate, 2); dt1 <= endDate; dt1 = dt1.AddMonths(1))
             {
                 DataRow dr = dt.NewRow();
 

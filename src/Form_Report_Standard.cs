@@ -411,8 +411,9 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
             // Walks one calendar month per step from start to end inclusive, so every month in the
             // range gets a chart point even when the service returned nothing for it. A start of
             // 2023-11 and an end of 2024-02 give four points: 2023-11, 2023-12, 2024-01 and
-            // 2024-02. If start is after end, the table stays empty and no series is added.
-            for (DateTime time = start; time <= end; time = time.AddMonths(1))
+            // 2024-02. If the start month is after the end month, the table stays empty and no
+            // series is added.
+            for (DateTime time = PublicClass.FirstDayOfMonth(start, 2); time <= end; time = time.AddMonths(1))
             {
                 DataRow dataRow = dataTable.NewRow();
                 String month = time.ToString("yyyy-MM");

@@ -66,6 +66,13 @@ namespace Tests
 
             Assert.Equal(new[] { "2026-01: 30", "2026-02: 20", "2026-03: 45" }, Points(report));
             Assert.Equal(new object[] { "P001", "P003", "P004", "P005" }, Patients(report));
+
+            // A start day later in its month than the end day still charts the end month.
+            Screens.Find<TimeControl>(report, "date_Start").TimeValue = "2026-01-15";
+            Screens.Find<TimeControl>(report, "date_End").TimeValue = "2026-03-10";
+            Screens.Find<SimpleButton>(report, "btn_Report").PerformClick();
+
+            Assert.Equal(new[] { "2026-01: 0", "2026-02: 20", "2026-03: 0" }, Points(report));
         }
 
         [Fact]
