@@ -375,6 +375,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                         // that include a GUID column.
                         grid_Chart.DataSource = dataSet.Tables[0];
 
+                        dr["Y轴"] = "0";
                         foreach (DataRow item in dataSet.Tables[0].Rows)
                         {
                             // Server rows carry year and month in separate columns, so they are
@@ -387,7 +388,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                             {
                                 // The Y column depends on the report: time reports read 平均时间,
                                 // ratio reports read 百分比, and 月DOT时间 reads 达标率(%). A report name
-                                // in none of these lists keeps the 0 written by earlier rows.
+                                // in none of these lists keeps the 0 written before the loop.
                                 if (Cur_ReportName == PublicClass.GetEnumDescription(Enumerate.ChestPainBasicReport.月DNT达标率) || Cur_ReportName == PublicClass.GetEnumDescription(Enumerate.ChestPainBasicReport.月DPT达标率) || Cur_ReportName == PublicClass.GetEnumDescription(Enumerate.ChestPainBasicReport.月DCT达标率) || Cur_ReportName == PublicClass.GetEnumDescription(Enumerate.ChestPainBasicReport.月DNR时间) || Cur_ReportName == PublicClass.GetEnumDescription(Enumerate.ChestPainBasicReport.月DNT时间) || Cur_ReportName == PublicClass.GetEnumDescription(Enumerate.ChestPainBasicReport.月转诊患者_DNT达标率))
                                 {
                                     dr["Y轴"] = item["平均时间"];

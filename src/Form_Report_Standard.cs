@@ -426,6 +426,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                     {
                         grid_Chart.DataSource = dataSet.Tables[0];
                         foreach (DataRow r in dataSet.Tables[0].Rows)
+                        dataRow["Y轴"] = "0";
                         {
                             // The service row's 年份 and 月份 are joined with a dash, parsed, and
                             // reformatted as yyyy-MM, so a month of "3" still matches "2024-03". A
@@ -437,7 +438,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                                 // Picks which service column feeds the Y axis for this report.
                                 // Time reports read 平均时间, ratio reports read 百分比, and
                                 // STEMI_Reperfusion_Arrival reads 达标率(%). A report name in none of
-                                // these lists leaves Y轴 as null for the matched month. A new
+                                // these lists leaves Y轴 at 0 for the matched month. A new
                                 // report in BindInfo needs an entry here as well.
                                 if (Cur_ReportName == Enumerate.ChestPainStandardReport.STEMI_DoorToBallon_PPCI.GetEnumDescription()
                                     || Cur_ReportName == Enumerate.ChestPainStandardReport.STEMI_DoorToBallon_PPCI_OnlyTransfer.GetEnumDescription()
