@@ -305,6 +305,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                     ConstantLine myConstantLine = new ConstantLine();
 
                     //将基准线添加到YAxis的固定线集合里面
+                    diagram.AxisY.ConstantLines.Clear();
                     diagram.AxisY.ConstantLines.Add(myConstantLine);
 
                     //设置基准线的值

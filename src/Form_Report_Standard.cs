@@ -367,12 +367,13 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
             if (lineValue != null)
             {
                 // The cast assumes the chart uses an XY diagram, as set in the designer. Each call
-                // adds another constant line and never removes the earlier ones, so every re-run
-                // of BindInfo stacks one more target line on the Y axis.
+                // replaces the earlier constant line, so a re-run of BindInfo keeps one target line
+                // on the Y axis.
                 XYDiagram diagram = (XYDiagram)chart_Report1.Diagram;
                 if (diagram != null)
                 {
                     ConstantLine constLineUpper = new ConstantLine();
+                    diagram.AxisY.ConstantLines.Clear();
                     diagram.AxisY.ConstantLines.Add(constLineUpper);
                     constLineUpper.AxisValue = lineValue; // Indicates the position of the constant line on this axis.
                     constLineUpper.Visible = true;
