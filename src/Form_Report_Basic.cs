@@ -375,8 +375,8 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                         // binds it directly. The second table, bound below, holds patient rows
                         // that include a GUID column.
                         grid_Chart.DataSource = dataSet.Tables[0];
-
                         dr["Y轴"] = "0";
+
                         foreach (DataRow item in dataSet.Tables[0].Rows)
                         {
                             // Server rows carry year and month in separate columns, so they are
@@ -557,6 +557,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                 loading.ShowMessage("", ""); //提示框
                 Form chestPainPatientMain_Form = PublicHelp.GetReflection("HL_FristAidPlatform_ChestPain", "Form_ChestPain_PatientMain", 0, _guid, Cur_HospitalGuid, Enumerate.PatientMainState.green, false, "", "", "", 0);
                 chestPainPatientMain_Form.ShowDialog();
+                chestPainPatientMain_Form.Dispose();
                 loading.HideMessage();
             }
         }

@@ -426,8 +426,8 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                     if (dataSet.Tables.Count >= 1)
                     {
                         grid_Chart.DataSource = dataSet.Tables[0];
-                        foreach (DataRow r in dataSet.Tables[0].Rows)
                         dataRow["Y轴"] = "0";
+                        foreach (DataRow r in dataSet.Tables[0].Rows)
                         {
                             // The service row's 年份 and 月份 are joined with a dash, parsed, and
                             // reformatted as yyyy-MM, so a month of "3" still matches "2024-03". A
@@ -613,6 +613,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                 Form form = PublicHelp.GetReflection("HL_FristAidPlatform_ChestPain",
                     "Form_ChestPain_PatientMain", 0, mainGuid, Cur_HospitalGuid, Enumerate.PatientMainState.PatientMain, false, "", "", "", 0);
                 form.ShowDialog();
+                form.Dispose();
                 loading.HideMessage();
             }
         }
