@@ -84,8 +84,8 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
         {
             // DayOfWeek counts Sunday as 0, so the week runs Sunday to Saturday; on a Wednesday
             // (3) this goes back 3 days and the end goes forward 3.
-            dateEdit_Start.TimeValue = DateTime.Now.AddDays(Convert.ToDouble(0 - Convert.ToInt16(DateTime.Now.DayOfWeek))).ToShortDateString() + " 00:00:00";
-            dateEdit_End.TimeValue = DateTime.Now.AddDays(Convert.ToDouble(6 - Convert.ToInt16(DateTime.Now.DayOfWeek))).ToShortDateString() + " 23:59:59";
+            dateEdit_Start.TimeValue = DateTime.Now.AddDays(-(int)DateTime.Now.DayOfWeek).ToShortDateString() + " 00:00:00";
+            dateEdit_End.TimeValue = DateTime.Now.AddDays(6 - (int)DateTime.Now.DayOfWeek).ToShortDateString() + " 23:59:59";
             Statistics();
         }
         private void simpleButton_ThisMonth_Click(object sender, EventArgs e)

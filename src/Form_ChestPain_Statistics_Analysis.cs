@@ -131,10 +131,10 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
         {
             // DayOfWeek counts Sunday as 0, so the week runs Sunday to Saturday. On a Wednesday
             // (3) this goes back 3 days. ToShortDateString drops the current time of day.
-            this.dateEdit_Start.TimeValue = System.DateTime.Now.AddDays(System.Convert.ToDouble(0 - System.Convert.ToInt16(System.DateTime.Now.DayOfWeek))).ToShortDateString() + " 00:00:00";
+            this.dateEdit_Start.TimeValue = System.DateTime.Now.AddDays(-(int)System.DateTime.Now.DayOfWeek).ToShortDateString() + " 00:00:00";
             // Moving 6 - DayOfWeek days forward lands on Saturday. On a Wednesday that is 3 days
             // ahead.
-            this.dateEdit_End.TimeValue = System.DateTime.Now.AddDays(6 - System.Convert.ToInt16(System.DateTime.Now.DayOfWeek)).ToShortDateString() + " 23:59:59";
+            this.dateEdit_End.TimeValue = System.DateTime.Now.AddDays(6 - (int)System.DateTime.Now.DayOfWeek).ToShortDateString() + " 23:59:59";
             //统计
             Statistics();
         }
