@@ -43,11 +43,11 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                             group t by
                             (new
                             {
-                                t1 = t.Field<string>("Content")
+                                Content = t.Field<string>("Content")
                             }) into m
                             select new
                             {
-                                name = m.Key.t1,
+                                name = m.Key.Content,
                                 count = m.Count()
                             }).ToList();
                 foreach (var item in list)
