@@ -360,12 +360,12 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
 
             // One chart row is built per calendar month from the start month to the end month
             // inclusive. For example, 2023-01-15 to 2023-03-10 gives 2023-01, 2023-02 and 2023-03.
-            for (DateTime dt1 = PublicClass.FirstDayOfMonth(startDate, 2); dt1 <= endDate; dt1 = dt1.AddMonths(1))
+            for (DateTime time = PublicClass.FirstDayOfMonth(startDate, 2); time <= endDate; time = time.AddMonths(1))
             {
                 DataRow dr = dt.NewRow();
 
-                string dt_date = dt1.ToString("yyyy-MM");
-                dr["X轴"] = dt_date;
+                string month = time.ToString("yyyy-MM");
+                dr["X轴"] = month;
 
                 if (dataSet != null)
                 {
@@ -384,8 +384,8 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                             // built. For example, 年份 2023 and 月份 3 give "2023-03". A row that
                             // fails to parse falls back to PublicClass.DefaultTime and will not
                             // match a month in range.
-                            string dtDate = PublicClass.ToDateTime(item["年份"]?.ToString() + "-" + item["月份"]?.ToString(), PublicClass.DefaultTime).ToString("yyyy-MM");
-                            if (dt_date == dtDate)
+                            string dbTime = PublicClass.ToDateTime(item["年份"]?.ToString() + "-" + item["月份"]?.ToString(), PublicClass.DefaultTime).ToString("yyyy-MM");
+                            if (month == dbTime)
                             {
                                 // The Y column depends on the report: time reports read 平均时间,
                                 // ratio reports read 百分比, and 月DOT时间 reads 达标率(%). A report name
