@@ -426,7 +426,7 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                 chart_Report1.Series.Clear();
 
                 //创建series
-                ViewType _type = new ViewType();
+                ViewType _type;
                 //显示类型
                 switch (PublicClass.ToString(radioGroup_ViewType.EditValue, ""))
                 {
