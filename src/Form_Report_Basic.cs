@@ -282,8 +282,8 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
 
             // The report name is sent in the query string along with the time-axis IDs. The server
             // uses it together with the IDs to choose the statistic.
-            string Post_Api = string.Format("api/service/T_Service_ChestPain_Statistics/GetReportBasic?hospitalGuid={0}&startDate={1}&endDate={2}&dataType={3}&reportType={4}&startTimeAxisID={5}&endTimeAxisID={6}&diffFlag={7}&reportName={8}", _hospitalGuid, _startDate, _endDate, _dataType, _reportType, _startTimeAxisID, _endTimeAxisID, _diffFlag, _reportName);
-            Cur_DataSet = client.GetDataSet(Post_Api);
+            string Get_Api = string.Format("api/service/T_Service_ChestPain_Statistics/GetReportBasic?hospitalGuid={0}&startDate={1}&endDate={2}&dataType={3}&reportType={4}&startTimeAxisID={5}&endTimeAxisID={6}&diffFlag={7}&reportName={8}", _hospitalGuid, _startDate, _endDate, _dataType, _reportType, _startTimeAxisID, _endTimeAxisID, _diffFlag, _reportName);
+            Cur_DataSet = client.GetDataSet(Get_Api);
 
             // The series name becomes the legend text, so each branch above sets dtText to match
             // what the Y values mean.
