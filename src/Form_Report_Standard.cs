@@ -578,10 +578,10 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                             // on 建档时间, so the comparison follows that column's type and the
                             // TimeToString format.
                             string selString = "建档时间>='" + v_StartDate + "' And 建档时间<='" + v_EndDate + "'";
-                            DataRow[] dataRow = Cur_DataSet.Tables[1].Select(selString);
-                            for (int i = 0; i < dataRow.Length; i++)
+                            DataRow[] foundRows = Cur_DataSet.Tables[1].Select(selString);
+                            for (int i = 0; i < foundRows.Length; i++)
                             {
-                                dt.ImportRow(dataRow[i]);
+                                dt.ImportRow(foundRows[i]);
                             }
                             grid_Detail.DataSource = dt;
                             gridView_Detail.Columns["GUID"].Visible = false;
