@@ -97,8 +97,8 @@ namespace HL_FristAidPlatform_ChestPain_Statistics
                 // With nothing checked, only the 0 entry and the first choice are sent.
                 if (selected > 0)
                 {
-                    string[] valueArry = values.Split(new char[] { '|' });
-                    foreach (string value in valueArry)
+                    string[] valueArray = values.Split(new char[] { '|' });
+                    foreach (string value in valueArray)
                     {
                         parameter += "cp_First_Reperfusion=" + value + "&";
                     }
